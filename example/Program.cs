@@ -60,9 +60,10 @@ public static class Program
             return 0;
         }
         System.Type level = scene.StartsWith("Level") ? typeof(Level1).Assembly.GetType(scene) : null;
-        if (level != null && level.GetMethod("Start") != null)
+        System.Reflection.MethodInfo start = level != null ? level.GetMethod("Start") : null;
+        if (start != null)
         {
-            level.GetMethod("Start").Invoke(System.Activator.CreateInstance(level), null);
+            start.Invoke(System.Activator.CreateInstance(level), null);
             System.Console.WriteLine("Level1.level " + Level1.level);
             return 0;
         }
