@@ -180,47 +180,47 @@ public class LoadStage : UnityEngine.MonoBehaviour
             if (level40go == 1)
                 UnityEngine.PlayerPrefs.SetInt("level40go", level40go);
             // Reload happens after the saves, so a flag just set to 1 survives the round trip. A
-            // key that has never been written reads back as the default 1. Swapping these two
+            // key that has never been written reads back as 0, locked. Swapping these two
             // blocks would let stored values replace unsaved changes.
-            level2go = UnityEngine.PlayerPrefs.GetInt("level2go", 1);
-            level3go = UnityEngine.PlayerPrefs.GetInt("level3go", 1);
-            level4go = UnityEngine.PlayerPrefs.GetInt("level4go", 1);
-            level5go = UnityEngine.PlayerPrefs.GetInt("level5go", 1);
-            level6go = UnityEngine.PlayerPrefs.GetInt("level6go", 1);
-            level7go = UnityEngine.PlayerPrefs.GetInt("level7go", 1);
-            level8go = UnityEngine.PlayerPrefs.GetInt("level8go", 1);
-            level9go = UnityEngine.PlayerPrefs.GetInt("level9go", 1);
-            level10go = UnityEngine.PlayerPrefs.GetInt("level10go", 1);
-            level11go = UnityEngine.PlayerPrefs.GetInt("level11go", 1);
-            level12go = UnityEngine.PlayerPrefs.GetInt("level12go", 1);
-            level13go = UnityEngine.PlayerPrefs.GetInt("level13go", 1);
-            level14go = UnityEngine.PlayerPrefs.GetInt("level14go", 1);
-            level15go = UnityEngine.PlayerPrefs.GetInt("level15go", 1);
-            level16go = UnityEngine.PlayerPrefs.GetInt("level16go", 1);
-            level17go = UnityEngine.PlayerPrefs.GetInt("level17go", 1);
-            level18go = UnityEngine.PlayerPrefs.GetInt("level18go", 1);
-            level19go = UnityEngine.PlayerPrefs.GetInt("level19go", 1);
-            level20go = UnityEngine.PlayerPrefs.GetInt("level20go", 1);
-            level21go = UnityEngine.PlayerPrefs.GetInt("level21go", 1);
-            level22go = UnityEngine.PlayerPrefs.GetInt("level22go", 1);
-            level23go = UnityEngine.PlayerPrefs.GetInt("level23go", 1);
-            level24go = UnityEngine.PlayerPrefs.GetInt("level24go", 1);
-            level25go = UnityEngine.PlayerPrefs.GetInt("level25go", 1);
-            level26go = UnityEngine.PlayerPrefs.GetInt("level26go", 1);
-            level27go = UnityEngine.PlayerPrefs.GetInt("level27go", 1);
-            level28go = UnityEngine.PlayerPrefs.GetInt("level28go", 1);
-            level29go = UnityEngine.PlayerPrefs.GetInt("level29go", 1);
-            level30go = UnityEngine.PlayerPrefs.GetInt("level30go", 1);
-            level31go = UnityEngine.PlayerPrefs.GetInt("level31go", 1);
-            level32go = UnityEngine.PlayerPrefs.GetInt("level32go", 1);
-            level33go = UnityEngine.PlayerPrefs.GetInt("level33go", 1);
-            level34go = UnityEngine.PlayerPrefs.GetInt("level34go", 1);
-            level35go = UnityEngine.PlayerPrefs.GetInt("level35go", 1);
-            level36go = UnityEngine.PlayerPrefs.GetInt("level36go", 1);
-            level37go = UnityEngine.PlayerPrefs.GetInt("level37go", 1);
-            level38go = UnityEngine.PlayerPrefs.GetInt("level38go", 1);
-            level39go = UnityEngine.PlayerPrefs.GetInt("level39go", 1);
-            level40go = UnityEngine.PlayerPrefs.GetInt("level40go", 1);
+            level2go = UnityEngine.PlayerPrefs.GetInt("level2go", 0);
+            level3go = UnityEngine.PlayerPrefs.GetInt("level3go", 0);
+            level4go = UnityEngine.PlayerPrefs.GetInt("level4go", 0);
+            level5go = UnityEngine.PlayerPrefs.GetInt("level5go", 0);
+            level6go = UnityEngine.PlayerPrefs.GetInt("level6go", 0);
+            level7go = UnityEngine.PlayerPrefs.GetInt("level7go", 0);
+            level8go = UnityEngine.PlayerPrefs.GetInt("level8go", 0);
+            level9go = UnityEngine.PlayerPrefs.GetInt("level9go", 0);
+            level10go = UnityEngine.PlayerPrefs.GetInt("level10go", 0);
+            level11go = UnityEngine.PlayerPrefs.GetInt("level11go", 0);
+            level12go = UnityEngine.PlayerPrefs.GetInt("level12go", 0);
+            level13go = UnityEngine.PlayerPrefs.GetInt("level13go", 0);
+            level14go = UnityEngine.PlayerPrefs.GetInt("level14go", 0);
+            level15go = UnityEngine.PlayerPrefs.GetInt("level15go", 0);
+            level16go = UnityEngine.PlayerPrefs.GetInt("level16go", 0);
+            level17go = UnityEngine.PlayerPrefs.GetInt("level17go", 0);
+            level18go = UnityEngine.PlayerPrefs.GetInt("level18go", 0);
+            level19go = UnityEngine.PlayerPrefs.GetInt("level19go", 0);
+            level20go = UnityEngine.PlayerPrefs.GetInt("level20go", 0);
+            level21go = UnityEngine.PlayerPrefs.GetInt("level21go", 0);
+            level22go = UnityEngine.PlayerPrefs.GetInt("level22go", 0);
+            level23go = UnityEngine.PlayerPrefs.GetInt("level23go", 0);
+            level24go = UnityEngine.PlayerPrefs.GetInt("level24go", 0);
+            level25go = UnityEngine.PlayerPrefs.GetInt("level25go", 0);
+            level26go = UnityEngine.PlayerPrefs.GetInt("level26go", 0);
+            level27go = UnityEngine.PlayerPrefs.GetInt("level27go", 0);
+            level28go = UnityEngine.PlayerPrefs.GetInt("level28go", 0);
+            level29go = UnityEngine.PlayerPrefs.GetInt("level29go", 0);
+            level30go = UnityEngine.PlayerPrefs.GetInt("level30go", 0);
+            level31go = UnityEngine.PlayerPrefs.GetInt("level31go", 0);
+            level32go = UnityEngine.PlayerPrefs.GetInt("level32go", 0);
+            level33go = UnityEngine.PlayerPrefs.GetInt("level33go", 0);
+            level34go = UnityEngine.PlayerPrefs.GetInt("level34go", 0);
+            level35go = UnityEngine.PlayerPrefs.GetInt("level35go", 0);
+            level36go = UnityEngine.PlayerPrefs.GetInt("level36go", 0);
+            level37go = UnityEngine.PlayerPrefs.GetInt("level37go", 0);
+            level38go = UnityEngine.PlayerPrefs.GetInt("level38go", 0);
+            level39go = UnityEngine.PlayerPrefs.GetInt("level39go", 0);
+            level40go = UnityEngine.PlayerPrefs.GetInt("level40go", 0);
         }
     }
     public virtual void Main()

@@ -67,13 +67,16 @@ public class LoadStageTests
         UnityEngine.PlayerPrefs.SetInt("level3go", 0);
         LoadStage.level40go = 0;
 
-        new LoadStage { MenuMode = true }.Update();
+        LoadStage stage = new LoadStage { MenuMode = true };
+        stage.Update();
+        stage.Update();
 
         Assert.Equal(1, UnityEngine.PlayerPrefs.GetInt("level2go", -1));
         Assert.Equal(1, LoadStage.level2go);
         Assert.Equal(0, LoadStage.level3go);
-        // Never saved: reads back as the default 1.
-        Assert.Equal(1, LoadStage.level40go);
+        // Never saved: stays locked, also on the next frame.
+        Assert.Equal(0, LoadStage.level40go);
+        Assert.Equal(-1, UnityEngine.PlayerPrefs.GetInt("level40go", -1));
     }
 
     [Fact]
@@ -82,6 +85,7 @@ public class LoadStageTests
         UnityEngine.PlayerPrefs.DeleteAll();
         LoadStage.level2go = 1;
         LoadStage.level3go = 0;
+        UnityEngine.PlayerPrefs.SetInt("level3go", 1);
         LoadStage stage = new LoadStage { MenuMode = false };
 
         An.Win = false;
