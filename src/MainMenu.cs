@@ -47,7 +47,7 @@ public class MainMenu : UnityEngine.MonoBehaviour
         // Computed once in Awake, so a later resolution or orientation change is not picked up. On
         // a 1600x960 screen this gives (2, 2). On 1280x720 it gives (1.6, 1.5), which stretches
         // the layout unevenly.
-        scale = new UnityEngine.Vector2((UnityScript.Lang.UnityBuiltins.parseFloat(UnityEngine.Screen.width)) / baseW, (UnityScript.Lang.UnityBuiltins.parseFloat(UnityEngine.Screen.height)) / baseH);
+        scale = new UnityEngine.Vector2(UnityEngine.Screen.width / baseW, UnityEngine.Screen.height / baseH);
     }
     public virtual void Start()
     {
@@ -58,7 +58,7 @@ public class MainMenu : UnityEngine.MonoBehaviour
     {
         // Drawn before the scale is applied, so the background fills the real screen in pixels
         // rather than in reference units.
-        UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(0, 0, ((float)UnityEngine.Screen.width), ((float)UnityEngine.Screen.height)), BackGround);
+        UnityEngine.GUI.DrawTexture(new UnityEngine.Rect(0, 0, UnityEngine.Screen.width, UnityEngine.Screen.height), BackGround);
         // Every GUI call after this point is scaled from the top-left corner.
         UnityEngine.GUIUtility.ScaleAroundPivot(scale, UnityEngine.Vector2.zero);
         // Each skin is set just before the buttons it styles. Moving a button above its skin

@@ -141,14 +141,3 @@ namespace UnityEngine
         }
     }
 }
-
-namespace UnityScript.Lang
-{
-    public static class UnityBuiltins
-    {
-        public static float parseFloat(int value)
-        {
-            return value;
-        }
-    }
-}
