@@ -97,7 +97,7 @@ public class LoadStage : UnityEngine.MonoBehaviour
     {
         // This runs on every frame while in menu mode or while An.Win is true. Each pass repeats
         // all the writes and reads, so it must stay free of side effects beyond PlayerPrefs.
-        if ((MenuMode == true) || (An.Win == true))
+        if (MenuMode || An.Win)
         {
             // Only a flag equal to 1 is saved. Setting a flag to 0 in memory never clears a 1
             // already stored; it is simply overwritten by the reload below.
