@@ -64,30 +64,30 @@ public class MainMenu : UnityEngine.MonoBehaviour
         // Each skin is set just before the buttons it styles. Moving a button above its skin
         // assignment changes how it looks.
         UnityEngine.GUI.skin = StartSkin;
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((Button1Pos.x) - ((Button1Size.x) / 2), (Button1Pos.y) - ((Button1Size.y) / 2), (Button1Size.x), (Button1Size.y)), "START"))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(Button1Pos.x - Button1Size.x / 2, Button1Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "START"))
         {
             Preload = true;
             UnityEngine.Application.LoadLevel("Menu");
         }
         // Uses Button1Size, not its own size, so RATE always matches START. EXIT does the same.
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((Button2Pos.x) - ((Button1Size.x) / 2), (Button2Pos.y) - ((Button1Size.y) / 2), (Button1Size.x), (Button1Size.y)), "RATE"))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(Button2Pos.x - Button1Size.x / 2, Button2Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "RATE"))
             UnityEngine.Application.OpenURL("market://details?id=com.example.Au");
         // Takes its size from Button2Size; changing Button3Pos moves this button but does not
         // resize it.
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((Button3Pos.x) - ((Button2Size.x) / 2), (Button3Pos.y) - ((Button2Size.y) / 2), (Button2Size.x), (Button2Size.y)), "MOREGAMES"))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(Button3Pos.x - Button2Size.x / 2, Button3Pos.y - Button2Size.y / 2, Button2Size.x, Button2Size.y), "MOREGAMES"))
             UnityEngine.Application.OpenURL("https://play.google.com/store/apps/developer?id=Example+Studio");
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((Button4Pos.x) - ((Button1Size.x) / 2), (Button4Pos.y) - ((Button1Size.y) / 2), (Button1Size.x), (Button1Size.y)), "EXIT"))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(Button4Pos.x - Button1Size.x / 2, Button4Pos.y - Button1Size.y / 2, Button1Size.x, Button1Size.y), "EXIT"))
             UnityEngine.Application.Quit();
         UnityEngine.GUI.skin = StartSkin2;
         // Button with no label; the image comes from StartSkin2.
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((Button5Pos.x) - ((ButtonnewSize.x) / 2), (Button5Pos.y) - ((ButtonnewSize.y) / 2), (ButtonnewSize.x), (ButtonnewSize.y)), ""))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(Button5Pos.x - ButtonnewSize.x / 2, Button5Pos.y - ButtonnewSize.y / 2, ButtonnewSize.x, ButtonnewSize.y), ""))
             UnityEngine.Application.OpenURL("market://details?id=com.example.Taxi2");
         UnityEngine.GUI.skin = StartSkin3;
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((ButtonmPos.x) - ((ButtonmSize.x) / 2), (ButtonmPos.y) - ((ButtonmSize.y) / 2), (ButtonmSize.x), (ButtonmSize.y)), ""))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(ButtonmPos.x - ButtonmSize.x / 2, ButtonmPos.y - ButtonmSize.y / 2, ButtonmSize.x, ButtonmSize.y), ""))
             UnityEngine.Application.OpenURL("market://details?id=com.example.Ape");
         UnityEngine.GUI.skin = StartSkin5;
         // Takes its size from ButtonmSize, so this button and the one above always match in size.
-        if (UnityEngine.GUI.Button(new UnityEngine.Rect((ButtonzPos.x) - ((ButtonmSize.x) / 2), (ButtonzPos.y) - ((ButtonmSize.y) / 2), (ButtonmSize.x), (ButtonmSize.y)), ""))
+        if (UnityEngine.GUI.Button(new UnityEngine.Rect(ButtonzPos.x - ButtonmSize.x / 2, ButtonzPos.y - ButtonmSize.y / 2, ButtonmSize.x, ButtonmSize.y), ""))
             UnityEngine.Application.OpenURL("market://details?id=com.example.Crime");
     }
     public virtual void Main()
